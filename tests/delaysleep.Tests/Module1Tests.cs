@@ -29,5 +29,19 @@ namespace delaysleep.Tests
         {
             Assert.Equal(("usage:If you want to delay 20000ms after excuteing -> delaysleep 20000\n", 0), Run("/?"));
         }
+
+        [Fact]
+        public void DelayThenSuspend()
+        {
+            Stopwatch stopwatch = Stopwatch.StartNew();
+            Assert.Equal(("Sleep after 1000ms.\nSetSuspendState(0, 0, 0)\n", 0), Run("1000"));
+            Assert.True(stopwatch.ElapsedMilliseconds >= 1000);
+        }
+
+        [Fact]
+        public void NoArgumentEndsQuietly()
+        {
+            Assert.Equal(("", 0), Run());
+        }
     }
 }
