@@ -23,7 +23,7 @@ namespace delaysleep
                 Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
             }
             int milliseconds = checked((int)Math.Round(Conversion.Val(arguments[0])));
-            if (Operators.CompareString(arguments[0], "", false) != 0)
+            if (Operators.CompareString(arguments[0], "", false) != 0 && Information.IsNumeric(arguments[0]) && milliseconds >= 0)
             {
                 System.Console.WriteLine("Sleep after " + Conversions.ToString(milliseconds) + "ms.");
                 System.Threading.Thread.Sleep(milliseconds);
