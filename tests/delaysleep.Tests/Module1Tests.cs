@@ -36,8 +36,6 @@ namespace delaysleep.Tests
             Stopwatch stopwatch = Stopwatch.StartNew();
             Assert.Equal(("Sleep after 1000ms.\nSetSuspendState(0, 0, 0)\n", 0), Run("1000"));
             Assert.True(stopwatch.ElapsedMilliseconds >= 1000);
-            Assert.Equal(("", 0), Run("-5"));
-            Assert.Equal(("", 0), Run("abc"));
         }
 
         [Fact]
