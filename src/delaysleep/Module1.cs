@@ -14,9 +14,7 @@ namespace delaysleep
         {
             string[] arguments;
             string commandLine = Microsoft.VisualBasic.Interaction.Command();
-            string argumentText = commandLine;
-            char[] separators = new char[] { ' ' };
-            arguments = argumentText.Split(separators);
+            arguments = commandLine.Split(' ');
             if (Operators.CompareString(arguments[0], "/?", false) == 0 | Operators.CompareString(arguments[0], "?", false) == 0)
             {
                 System.Console.WriteLine("usage:If you want to delay 20000ms after excuteing -> delaysleep 20000");
